@@ -460,6 +460,7 @@ namespace Backup_
         {
             Form2 f = new Form2();
             f.ShowDialog();
+            updateConfig();
         }
     }
 }

@@ -334,6 +334,15 @@ namespace SystemMonitor
         extern void ISystemMonitor.Copy();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void ISystemMonitor.Reset();
+        /// <summary>
+        /// The control's events. Subscribing goes through DISystemMonitorEvents_Event, whose
+        /// provider advises a sink on the control's connection point.
+        /// </summary>
+        public virtual extern event DISystemMonitorEvents_OnCounterSelectedEventHandler OnCounterSelected;
+        public virtual extern event DISystemMonitorEvents_OnCounterAddedEventHandler OnCounterAdded;
+        public virtual extern event DISystemMonitorEvents_OnCounterDeletedEventHandler OnCounterDeleted;
+        public virtual extern event DISystemMonitorEvents_OnSampleCollectedEventHandler OnSampleCollected;
+        public virtual extern event DISystemMonitorEvents_OnDblClickEventHandler OnDblClick;
     }
 
     /// <summary>
