@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices.ComTypes;
 namespace SystemMonitor
 {
 	internal sealed partial class DISystemMonitorEvents_EventProvider
