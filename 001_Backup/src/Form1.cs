@@ -46,30 +46,35 @@ namespace Backup_
 
             // Element names are matched wherever they appear, and a later match overwrites an
             // earlier one. A matched element without the expected attribute makes GetNamedItem
-            // return null, and reading its Value then throws.
-            while (textReader.Read())
+            // return null, and reading its Value then throws. The file is closed either way.
+            try
             {
-                if (textReader.Name.Equals("source"))
+                while (textReader.Read())
                 {
-                    node = xml.ReadNode(textReader);
-                    sb1 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("source"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        sb1 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("destination"))
-                {
-                    node = xml.ReadNode(textReader);
-                    db1 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("destination"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        db1 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("settings"))
-                {
-                    node = xml.ReadNode(textReader);
-                    name1 = node.Attributes.GetNamedItem("name").Value;
-                }
+                    if (textReader.Name.Equals("settings"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        name1 = node.Attributes.GetNamedItem("name").Value;
+                    }
 
+                }
             }
-
-            textReader.Close();
+            finally
+            {
+                textReader.Close();
+            }
         }
 
         public static void getCG2()
@@ -79,29 +84,34 @@ namespace Backup_
             textReader.XmlResolver = null;
             XmlNode node = default(XmlNode);
 
-            while (textReader.Read())
+            try
             {
-                if (textReader.Name.Equals("source"))
+                while (textReader.Read())
                 {
-                    node = xml.ReadNode(textReader);
-                    sb2 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("source"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        sb2 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("destination"))
-                {
-                    node = xml.ReadNode(textReader);
-                    db2 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("destination"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        db2 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("settings"))
-                {
-                    node = xml.ReadNode(textReader);
-                    name2 = node.Attributes.GetNamedItem("name").Value;
-                }
+                    if (textReader.Name.Equals("settings"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        name2 = node.Attributes.GetNamedItem("name").Value;
+                    }
 
+                }
             }
-
-            textReader.Close();
+            finally
+            {
+                textReader.Close();
+            }
         }
 
         public static void getCG3()
@@ -111,29 +121,34 @@ namespace Backup_
             textReader.XmlResolver = null;
             XmlNode node = default(XmlNode);
 
-            while (textReader.Read())
+            try
             {
-                if (textReader.Name.Equals("source"))
+                while (textReader.Read())
                 {
-                    node = xml.ReadNode(textReader);
-                    sb3 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("source"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        sb3 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("destination"))
-                {
-                    node = xml.ReadNode(textReader);
-                    db3 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("destination"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        db3 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("settings"))
-                {
-                    node = xml.ReadNode(textReader);
-                    name3 = node.Attributes.GetNamedItem("name").Value;
-                }
+                    if (textReader.Name.Equals("settings"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        name3 = node.Attributes.GetNamedItem("name").Value;
+                    }
 
+                }
             }
-
-            textReader.Close();
+            finally
+            {
+                textReader.Close();
+            }
         }
 
         public static void getCG4()
@@ -143,29 +158,34 @@ namespace Backup_
             textReader.XmlResolver = null;
             XmlNode node = default(XmlNode);
 
-            while (textReader.Read())
+            try
             {
-                if (textReader.Name.Equals("source"))
+                while (textReader.Read())
                 {
-                    node = xml.ReadNode(textReader);
-                    sb4 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("source"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        sb4 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("destination"))
-                {
-                    node = xml.ReadNode(textReader);
-                    db4 = node.Attributes.GetNamedItem("path").Value;
-                }
+                    if (textReader.Name.Equals("destination"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        db4 = node.Attributes.GetNamedItem("path").Value;
+                    }
 
-                if (textReader.Name.Equals("settings"))
-                {
-                    node = xml.ReadNode(textReader);
-                    name4 = node.Attributes.GetNamedItem("name").Value;
-                }
+                    if (textReader.Name.Equals("settings"))
+                    {
+                        node = xml.ReadNode(textReader);
+                        name4 = node.Attributes.GetNamedItem("name").Value;
+                    }
 
+                }
             }
-
-            textReader.Close();
+            finally
+            {
+                textReader.Close();
+            }
         }
 
         /// <summary>
@@ -285,20 +305,27 @@ namespace Backup_
             metroButton1.Visible = false;
             metroProgressSpinner1.Visible = true;
             this.Text = "Backup in progress...";
-            if (!System.IO.File.Exists(destination + "/Backup+/"))
+            try
             {
-                System.IO.Directory.CreateDirectory(destination + "/Backup+/");
+                if (!System.IO.File.Exists(destination + "/Backup+/"))
+                {
+                    System.IO.Directory.CreateDirectory(destination + "/Backup+/");
+                }
+                // Month and day are not zero-padded. For example, the fifth day of the third month
+                // gives "<year>-3-5". Two backups on the same day write into the same folder, and
+                // files are overwritten.
+                string fixedDate = DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day;
+                if (!System.IO.File.Exists(destination + "/Backup+/" + fixedDate + "/"))
+                {
+                    System.IO.Directory.CreateDirectory(destination + "/Backup+/" + fixedDate + "/");
+                }
+                CopyDir(folder, destination + "/Backup+/" + fixedDate + "/");
+                MetroMessageBox.Show(this, "The backup `" + bck_name + "` has been successfuly completed", "Information", MessageBoxButtons.OK, MessageBoxIcon.Question);
             }
-            // Month and day are not zero-padded. For example, the fifth day of the third month
-            // gives "<year>-3-5". Two backups on the same day write into the same folder, and
-            // files are overwritten.
-            string fixedDate = DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day;
-            if (!System.IO.File.Exists(destination + "/Backup+/" + fixedDate + "/"))
+            catch (Exception ex)
             {
-                System.IO.Directory.CreateDirectory(destination + "/Backup+/" + fixedDate + "/");
+                MetroMessageBox.Show(this, "The backup `" + bck_name + "` has failed: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            CopyDir(folder, destination + "/Backup+/" + fixedDate + "/");
-            MetroMessageBox.Show(this, "The backup `" + bck_name + "` has been successfuly completed", "Information", MessageBoxButtons.OK, MessageBoxIcon.Question);
             metroTile1.Visible = true;
             metroTile2.Visible = true;
             metroTile3.Visible = true;
@@ -314,8 +341,7 @@ namespace Backup_
 
         /// <summary>
         /// Here folder is the backup's destination and destination is the job's source; the click
-        /// handlers pass them swapped. Only the folder stamped with today's date is read, so a copy
-        /// made on an earlier day is not used.
+        /// handlers pass them swapped. The newest dated copy of the source is copied back over it.
         /// </summary>
         private void restore(string folder, string destination, string bck_name)
         {
@@ -331,19 +357,41 @@ namespace Backup_
             metroButton1.Visible = false;
             metroProgressSpinner1.Visible = true;
             this.Text = "Backup in progress...";
-            if (!System.IO.File.Exists(folder + "/Backup+/"))
+            try
             {
-                System.IO.Directory.CreateDirectory(folder + "/Backup+/");
+                if (!System.IO.File.Exists(folder + "/Backup+/"))
+                {
+                    System.IO.Directory.CreateDirectory(folder + "/Backup+/");
+                }
+                // Dates are named as in backup. The newest day that holds a copy of this source is
+                // read; with none, today's name stays and the restore fails below.
+                string fixedDate = DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day;
+                var target = new System.IO.DirectoryInfo(destination);
+                DateTime newest = DateTime.MinValue;
+                foreach (var d in System.IO.Directory.GetDirectories(folder + "/Backup+/"))
+                {
+                    DateTime day;
+                    if (DateTime.TryParseExact(System.IO.Path.GetFileName(d), "yyyy-M-d", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out day) && day > newest && System.IO.Directory.Exists(System.IO.Path.Combine(d, target.Name)))
+                    {
+                        newest = day;
+                        fixedDate = System.IO.Path.GetFileName(d);
+                    }
+                }
+                if (!System.IO.File.Exists(folder + "/Backup+/" + fixedDate + "/"))
+                {
+                    System.IO.Directory.CreateDirectory(folder + "/Backup+/" + fixedDate + "/");
+                }
+                string copy = System.IO.Path.Combine(folder + "/Backup+/" + fixedDate + "/", target.Name);
+                if (!System.IO.Directory.Exists(copy)) throw new System.IO.DirectoryNotFoundException("No backup was found in " + folder + "/Backup+/");
+                // The copy bears the source's name, so CopyDir into the source's parent puts it back
+                // in place.
+                CopyDir(copy, target.Parent.FullName);
+                MetroMessageBox.Show(this, "The backup `" + bck_name + "` has been successfuly restored", "Information", MessageBoxButtons.OK, MessageBoxIcon.Question);
             }
-            // This must build the same string as in backup, or the restore looks in a folder that
-            // was never written.
-            string fixedDate = DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day;
-            if (!System.IO.File.Exists(folder + "/Backup+/" + fixedDate + "/"))
+            catch (Exception ex)
             {
-                System.IO.Directory.CreateDirectory(folder + "/Backup+/" + fixedDate + "/");
+                MetroMessageBox.Show(this, "The backup `" + bck_name + "` could not be restored: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            CopyDir(folder + "/Backup+/" + fixedDate + "/", destination);
-            MetroMessageBox.Show(this, "The backup `" + bck_name + "` has been successfuly restored", "Information", MessageBoxButtons.OK, MessageBoxIcon.Question);
             metroTile1.Visible = true;
             metroTile2.Visible = true;
             metroTile3.Visible = true;

@@ -52,17 +52,21 @@ namespace Backup.Tests
         }
 
         [Fact]
-        public void RestoreCopiesTodaysBackupIntoTheSource()
+        public void RestoreCopiesTheNewestDaysBackupBackOverTheSource()
         {
             string source = Folder("Documents");
+            File.WriteAllText(Path.Combine(source, "a.txt"), "changed");
             string destination = Folder("Drive");
-            File.WriteAllText(Path.Combine(Folder("Drive", "Backup+", Today, "Documents"), "a.txt"), "saved");
+            File.WriteAllText(Path.Combine(Folder("Drive", "Backup+", "2020-1-5", "Documents"), "a.txt"), "older");
+            File.WriteAllText(Path.Combine(Folder("Drive", "Backup+", "2020-1-12", "Documents"), "a.txt"), "saved");
+            Folder("Drive", "Backup+", "2020-2-1", "Music");
             Configure(2, "Docs", source, destination);
             var form = Start();
 
             Assert.Equal(new[] { "Information", "Information" }, Click(form, "metroTile6"));
 
-            Assert.Equal("saved", File.ReadAllText(Path.Combine(source, Today, "Documents", "a.txt")));
+            Assert.Equal("saved", File.ReadAllText(Path.Combine(source, "a.txt")));
+            Assert.Equal(new[] { Path.Combine(source, "a.txt") }, Directory.GetFileSystemEntries(source));
         }
     }
 }

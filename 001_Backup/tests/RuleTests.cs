@@ -52,5 +52,21 @@ namespace Backup.Tests
             Assert.Equal(new[] { Path.Combine(source, "a.txt") }, Directory.GetFileSystemEntries(source));
             Assert.Equal("Backup+", form.Text);
         }
+
+        [Fact]
+        public void ACopyThatFailsOrFindsNoBackupShowsAnErrorAndGivesTheTilesBack()
+        {
+            string destination = Folder("Drive");
+            // A file where the copy needs its folder: the backup throws, and the restore finds no copy.
+            File.WriteAllText(Path.Combine(Folder("Drive", "Backup+", Today), "Documents"), "");
+            Configure(3, "Docs", Folder("Documents"), destination);
+            var form = Start();
+
+            Assert.Equal(new[] { "Information", "Error" }, Click(form, "metroTile3"));
+            Assert.Equal(new[] { "Information", "Error" }, Click(form, "metroTile7"));
+
+            Assert.Equal("Backup+", form.Text);
+            Assert.True(form.Controls["metroTile3"].Visible && form.Controls["metroButton1"].Visible);
+        }
     }
 }

@@ -359,8 +359,8 @@ namespace SystemMonitor
         #region IDisposable Members
 
         /// <summary>
-        /// Runs the finalization logic directly, then suppresses the finalizer so that logic does
-        /// not run a second time.
+        /// Runs the finalization logic directly. The class has no destructor, since C# cannot call
+        /// one by name, so SuppressFinalize changes nothing here.
         /// </summary>
         public void Dispose()
         {
