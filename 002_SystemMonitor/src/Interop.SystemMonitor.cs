@@ -10,7 +10,7 @@ namespace SystemMonitor
     /// order, must match the control. The GUID has to be the control's event interface or
     /// connection-point advise fails.
     /// </summary>
-    [Guid("84979930-4AB3-11CF-943A-008029004347"), InterfaceType((short) 2), TypeLibType((short)4096), ComImport]
+    [Guid("84979930-4AB3-11CF-943A-008029004347"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface DISystemMonitorEvents
     {
         /// <summary>
@@ -32,7 +32,7 @@ namespace SystemMonitor
     /// InterfaceType 2 makes calls late-bound by DispId. Reordering members is harmless, but
     /// changing a DispId sends the call to a different control method.
     /// </summary>
-    [Guid("13D73D81-C32E-11CF-9398-00AA00A3DDEA"), ComImport, DefaultMember("Counters"), TypeLibType((short)4112), InterfaceType((short)2)]
+    [Guid("13D73D81-C32E-11CF-9398-00AA00A3DDEA"), ComImport, DefaultMember("Counters"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DISystemMonitor
     {
         [DispId(20), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -48,14 +48,14 @@ namespace SystemMonitor
         [DispId(0x17), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void DisplayProperties();
         /// <summary>
-        /// TypeLibFunc 0x40 is FHidden, which only hides the member from type browsers; it can
+        /// TypeLibFuncFlags.FHidden only hides the member from type browsers; it can
         /// still be called.
         /// </summary>
-        [DispId(0x18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Counter([In] int iIndex, [MarshalAs(UnmanagedType.Interface)] out ICounterItem ppICounter);
-        [DispId(0x19), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x19), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AddCounter([In, MarshalAs(UnmanagedType.BStr)] string bsPath, [MarshalAs(UnmanagedType.Interface)] out ICounterItem ppICounter);
-        [DispId(0x20), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x20), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DeleteCounter([In, MarshalAs(UnmanagedType.Interface)] ICounterItem pCtr);
         [DispId(0x29), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Paste();
