@@ -13,33 +13,15 @@ namespace SystemMonitor
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
 		/// <summary>
-		/// Looks up the connection point for the event interface that these GUID bytes identify. If
+		/// Looks up the connection point for the DISystemMonitorEvents interface, by its GUID. If
 		/// FindConnectionPoint throws, m_ConnectionPoint stays null, so the next add retries Init.
 		/// </summary>
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			System.Guid g = new System.Guid(new byte[]
-			{
-				48,
-				153,
-				151,
-				132,
-				179,
-				74,
-				207,
-				17,
-				148,
-				58,
-				0,
-				128,
-				41,
-				0,
-				67,
-				71
-			});
+			System.Guid g = typeof(DISystemMonitorEvents).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			this.m_ConnectionPoint = (IConnectionPoint)pCP;
+			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
